@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+using GEVControl;
+
+namespace GEVControl
+{
+    [ComEventInterface(typeof(__GEViewer), typeof(__GEViewer_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __GEViewer_Event
+    {
+    }
+}
