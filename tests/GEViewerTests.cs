@@ -28,8 +28,8 @@ public class GEViewerTests
     {
         AxGEViewer viewer = new AxGEViewer();
         int mainHwnd = 1, rendHwnd = 2;
-        Assert.Contains("HookGE", Assert.Throws<AxHost.InvalidActiveXStateException>(() => viewer.HookGE(ref mainHwnd, ref rendHwnd)).ToString());
-        Assert.Contains("DeHookGE", Assert.Throws<AxHost.InvalidActiveXStateException>(() => viewer.DeHookGE()).ToString());
-        Assert.Contains("Destroy", Assert.Throws<AxHost.InvalidActiveXStateException>(() => viewer.Destroy()).ToString());
+        Assert.Contains(":HookGE", Assert.Throws<AxHost.InvalidActiveXStateException>(() => viewer.HookGE(ref mainHwnd, ref rendHwnd)).ToString());
+        Assert.Contains(":DeHookGE", Assert.Throws<AxHost.InvalidActiveXStateException>(() => viewer.DeHookGE()).ToString());
+        Assert.Contains(":Destroy", Assert.Throws<AxHost.InvalidActiveXStateException>(() => viewer.Destroy()).ToString());
     }
 }
