@@ -28,9 +28,29 @@ namespace GEVControl
             m_ConnectionPointContainer = (IConnectionPointContainer) RCWObj;
         }
 
+        ~__GEViewer_EventProvider()
+        {
+            Unadvise();
+        }
+
+        private void Unadvise()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (__GEViewer_SinkHelper helper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+        }
+
         public void Dispose()
         {
-            Finalize();
+            Unadvise();
             GC.SuppressFinalize(this);
         }
     }
