@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using GEVControl;
 
 namespace GEVControl
 {
@@ -16,10 +15,8 @@ namespace GEVControl
         // Methods
         private void Init()
         {
-            IConnectionPoint point = null;
-            Guid guid = new Guid(new byte[] { 0xe1, 15, 0x1c, 0xdf, 0x95, 9, 0xcd, 0x42, 0xaf, 0x2e, 0xbc, 0xf7, 12, 0xad, 0xb3, 0xdd });
-            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
-            m_ConnectionPoint = (IConnectionPoint) point;
+            Guid guid = typeof(__GEViewer).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
