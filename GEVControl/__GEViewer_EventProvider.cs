@@ -5,7 +5,7 @@ using System.Runtime.InteropServices.ComTypes;
 
 namespace GEVControl
 {
-    internal sealed partial class __GEViewer_EventProvider : __GEViewer_Event, IDisposable
+    internal sealed class __GEViewer_EventProvider : __GEViewer_Event, IDisposable
     {
         // Fields
         private IConnectionPointContainer m_ConnectionPointContainer;
